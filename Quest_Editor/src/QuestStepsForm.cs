@@ -70,7 +70,7 @@ namespace Quest_Editor {
 		/// </summary>
 		internal System.Windows.Forms.Label lblStepNum;
 		internal System.Windows.Forms.Label Label10;
-		internal System.Windows.Forms.Button button1;
+		internal System.Windows.Forms.Button btnUpdateStep;
 		internal System.Windows.Forms.TextBox txtJournalEntry;
 		internal System.Windows.Forms.Label Label3;
 		internal System.Windows.Forms.Button btnRemoveStepItem;
@@ -109,7 +109,7 @@ namespace Quest_Editor {
             this.Label14 = new System.Windows.Forms.Label();
             this.lblStepNum = new System.Windows.Forms.Label();
             this.Label10 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnUpdateStep = new System.Windows.Forms.Button();
             this.txtJournalEntry = new System.Windows.Forms.TextBox();
             this.Label3 = new System.Windows.Forms.Label();
             this.GroupBox2.SuspendLayout();
@@ -387,13 +387,13 @@ namespace Quest_Editor {
             this.Label10.TabIndex = 73;
             this.Label10.Text = "Step #:";
             // 
-            // button1
+            // btnUpdateStep
             // 
-            this.button1.Location = new System.Drawing.Point(185, 345);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(91, 23);
-            this.button1.TabIndex = 117;
-            this.button1.Text = "Update Step";
+            this.btnUpdateStep.Location = new System.Drawing.Point(185, 345);
+            this.btnUpdateStep.Name = "btnUpdateStep";
+            this.btnUpdateStep.Size = new System.Drawing.Size(91, 23);
+            this.btnUpdateStep.TabIndex = 117;
+            this.btnUpdateStep.Text = "Update Step";
             // 
             // txtJournalEntry
             // 
@@ -418,7 +418,7 @@ namespace Quest_Editor {
             this.ClientSize = new System.Drawing.Size(560, 382);
             this.Controls.Add(this.txtJournalEntry);
             this.Controls.Add(this.Label3);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnUpdateStep);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.Label24);
             this.Controls.Add(this.cboInteractionType);
